@@ -19,30 +19,30 @@ namespace loginManagerUtils {
         }
 
         public static string GetUniqueName() {
-            string macAddress;
+            string uniqueName;
             string machineName = Environment.MachineName.ToUpper();
             // The result is always eight upper-case characters. Long machine names are cut, and
             // short ones are filled out with the user name and then the fixed pad text.
             if (machineName.Length == 8) 
-                macAddress = machineName;
+                uniqueName = machineName;
             else if (machineName.Length > 8) 
-                macAddress = machineName.Substring(0, 8);
+                uniqueName = machineName.Substring(0, 8);
             else {
                 string userName = Environment.UserName.ToUpper();
                 
-                macAddress = machineName + userName;
-                if (macAddress.Length > 8)
-                    macAddress = macAddress.Substring(0, 8);
-                else if (macAddress.Length < 8) {
+                uniqueName = machineName + userName;
+                if (uniqueName.Length > 8)
+                    uniqueName = uniqueName.Substring(0, 8);
+                else if (uniqueName.Length < 8) {
                     // Here pad ranges from 1 to 8, within the ten-character pad text. For example,
                     // "PC" plus "AL" gives "PCAL" and takes four pad characters.
-                    int pad = 8 - macAddress.Length;
+                    int pad = 8 - uniqueName.Length;
                     string padString = "ROSIDSOWKL";
-                    macAddress += padString.Substring(0, pad);
+                    uniqueName += padString.Substring(0, pad);
                 }
             }
 
-            return macAddress;
+            return uniqueName;
         }
 
         public static string GetStringHash(string text) {
